@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using tcpServer;
 using Microsoft.Win32;
 
 namespace UDP_Convert
@@ -87,8 +86,7 @@ namespace UDP_Convert
         /// </summary>
         private CaldeRia.ModifyRegistry RegEdit = new CaldeRia.ModifyRegistry();
         /// <summary>
-        /// Set to true only by a save with Enable Laser checked and never reset by this form.
-        /// Saving with it unchecked writes "No" but leaves this field as it was.
+        /// Set by each save: true when Enable Laser is checked, false when it is not.
         /// </summary>
         public bool HasLaserService = false;
 
@@ -198,9 +196,8 @@ namespace UDP_Convert
         }
 
         /// <summary>
-        /// The button has no DialogResult and this method does not set one, so a ShowDialog caller
-        /// gets Cancel after a save as well. Callers should read HasLaserService rather than the
-        /// return value.
+        /// The button's DialogResult is OK, so a ShowDialog caller gets OK after a save and Cancel
+        /// after Cancel or Esc. F10 reaches this through frmLevel_KeyDown.
         /// </summary>
         private void btnSaveAll_Click(object sender, System.EventArgs e)
         {
@@ -216,10 +213,17 @@ namespace UDP_Convert
             {
                 RegEdit.SubKey = @"Software\Microsoft\Internet Explorer\Styles";
                 RegEdit.Write("LaserControl", "No");
+                HasLaserService = false;
             }
             // Close runs only after Write returns, so the field and the stored value are set
             // before the caller resumes.
             this.Close();
+        }
+
+        private void frmLevel_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode == System.Windows.Forms.Keys.F10)
+                btnSaveAll.PerformClick();
         }
 
         /// <summary>
@@ -1410,6 +1414,7 @@ namespace UDP_Convert
             // 
             // btnSaveAll
             // 
+            this.btnSaveAll.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnSaveAll.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.btnSaveAll.Location = new System.Drawing.Point(120, 341);
             this.btnSaveAll.Name = "btnSaveAll";
@@ -1431,10 +1436,12 @@ namespace UDP_Convert
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnSaveAll);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.Name = "frmLevel";
             this.ShowIcon = false;
             this.Text = "Settings for Level Meters";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmLevel_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);

@@ -110,7 +110,7 @@ public class ModifyRegistry
 			if (sk1 == null)
 			    return true;
 			else
-			    sk1.DeleteValue (KeyName);
+			    sk1.DeleteValue (KeyName.ToUpper());
 
 			return true;
 		}

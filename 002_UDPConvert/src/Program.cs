@@ -1,0 +1,13 @@
+using System;
+
+namespace UDP_Convert
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            new frmLevel().ShowDialog();
+        }
+    }
+}
