@@ -90,36 +90,25 @@ public class FrmLevelTests
     }
 
     [Fact]
-    public void Save_With_EnableLaser_Stores_Yes_Sets_HasLaserService_And_Returns_OK()
+    public void Save_Stores_Yes_Then_No_On_A_Dialog_Shown_Twice_And_Returns_OK_Each_Time()
     {
         frmLevel form = new frmLevel();
-        DialogResult result = ShowAndDo(form, () =>
+        DialogResult first = ShowAndDo(form, () =>
         {
             Find<CheckBox>(form, "chkEnable").Checked = true;
             Find<Button>(form, "btnSaveAll").PerformClick();
         });
-        Assert.Equal(DialogResult.OK, result);
+        Assert.Equal(DialogResult.OK, first);
         Assert.False(form.Visible);
         Assert.True(form.HasLaserService);
         Assert.Equal("Yes", StoredLaserControl());
-    }
 
-    [Fact]
-    public void Save_Unticked_On_A_Dialog_Shown_Twice_Stores_No_And_Clears_HasLaserService()
-    {
-        frmLevel form = new frmLevel();
-        ShowAndDo(form, () =>
-        {
-            Find<CheckBox>(form, "chkEnable").Checked = true;
-            Find<Button>(form, "btnSaveAll").PerformClick();
-        });
-        Assert.Equal("Yes", StoredLaserControl());
-        DialogResult result = ShowAndDo(form, () =>
+        DialogResult second = ShowAndDo(form, () =>
         {
             Find<CheckBox>(form, "chkEnable").Checked = false;
             Find<Button>(form, "btnSaveAll").PerformClick();
         });
-        Assert.Equal(DialogResult.OK, result);
+        Assert.Equal(DialogResult.OK, second);
         Assert.False(form.HasLaserService);
         Assert.Equal("No", StoredLaserControl());
     }
