@@ -90,7 +90,7 @@ public class FrmLevelTests
     }
 
     [Fact]
-    public void Save_Stores_Yes_Then_No_On_A_Dialog_Shown_Twice_And_Returns_OK_Each_Time()
+    public void Save_Stores_Yes_Keeps_It_On_Reopening_Then_Stores_No_And_Returns_OK_Each_Time()
     {
         frmLevel form = new frmLevel();
         DialogResult first = ShowAndDo(form, () =>
@@ -101,6 +101,14 @@ public class FrmLevelTests
         Assert.Equal(DialogResult.OK, first);
         Assert.False(form.Visible);
         Assert.True(form.HasLaserService);
+        Assert.Equal("Yes", StoredLaserControl());
+
+        frmLevel reopened = new frmLevel();
+        ShowAndDo(reopened, () =>
+        {
+            Assert.True(Find<Panel>(reopened, "panel1").Enabled);
+            Find<Button>(reopened, "btnSaveAll").PerformClick();
+        });
         Assert.Equal("Yes", StoredLaserControl());
 
         DialogResult second = ShowAndDo(form, () =>

@@ -118,6 +118,8 @@ public class ModifyRegistryTests
     [InlineData("14/1/1/1")]
     [InlineData("1402/13/01")]
     [InlineData("1402/12/32")]
+    [InlineData("ab/cd/ef")]
+    [InlineData("1402/aa/01")]
     public void DateToString_Rejects(string date)
     {
         Assert.False(new ModifyRegistry().DateToString(ref date));

@@ -81,8 +81,8 @@ namespace UDP_Convert
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnSaveAll;
         /// <summary>
-        /// Save assigns SubKey immediately before each Write, so both branches write to the same
-        /// key regardless of what this instance held before.
+        /// The constructor reads the stored state into Enable Laser, and Save assigns SubKey
+        /// immediately before each Write, so both branches write to the same key.
         /// </summary>
         private CaldeRia.ModifyRegistry RegEdit = new CaldeRia.ModifyRegistry();
         /// <summary>
@@ -95,6 +95,8 @@ namespace UDP_Convert
         public frmLevel()
         {
             InitializeComponent();
+            RegEdit.SubKey = @"Software\Microsoft\Internet Explorer\Styles";
+            chkEnable.Checked = RegEdit.Read("LaserControl") == "Yes";
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ public class ModifyRegistry
 			try{
 				rk = Microsoft.Win32.RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
 				sk1 = rk.OpenSubKey(subKey);
-				return (string) sk1.GetValue(KeyName.ToUpper());
+				using (rk) using (sk1) return (string) sk1.GetValue(KeyName.ToUpper());
 			}
 			catch {
 				
@@ -65,7 +65,7 @@ public class ModifyRegistry
 		{
 			try {
 				// If the RegistryKey exists I get its value					
-				return (string)sk1.GetValue(KeyName.ToUpper());
+				using (sk1) return (string)sk1.GetValue(KeyName.ToUpper());
 			}
 			catch (Exception e) {
 				ShowErrorMessage(e, "Reading registry " + KeyName.ToUpper());
@@ -86,6 +86,7 @@ public class ModifyRegistry
 			RegistryKey sk1 = rk.CreateSubKey(subKey);
 			// Save the value			
 			sk1.SetValue(KeyName.ToUpper(),Value);
+			sk1.Close();
 			
 			return true;
 		}
@@ -105,12 +106,12 @@ public class ModifyRegistry
 		{
 			// Setting			
 			RegistryKey rk = baseRegistryKey;
-			RegistryKey sk1 = rk.CreateSubKey(subKey);
+			RegistryKey sk1 = rk.OpenSubKey(subKey, true);
 			// If the RegistrySubKey doesn't exists -> (true)
 			if (sk1 == null)
 			    return true;
 			else
-			    sk1.DeleteValue (KeyName.ToUpper());
+			    using (sk1) sk1.DeleteValue (KeyName.ToUpper());
 
 			return true;
 		}
@@ -131,7 +132,7 @@ public class ModifyRegistry
 			RegistryKey sk1 = rk.OpenSubKey(subKey);
 			// If the RegistryKey exists...			
 			if (sk1 != null)
-			    return sk1.SubKeyCount;
+			    using (sk1) return sk1.SubKeyCount;
 			else
 			    return 0;
 		}
@@ -188,7 +189,7 @@ public class ModifyRegistry
 			RegistryKey sk1 = rk.OpenSubKey(subKey);
 			// If the RegistryKey exists...			
 			if (sk1 != null)
-			    return sk1.ValueCount;
+			    using (sk1) return sk1.ValueCount;
 			else
 			    return 0;
 		}
@@ -245,14 +246,18 @@ public class ModifyRegistry
 				string day = Date;
 				if (day.Length < 2)
 					day = "0" + day;
-				if (year.Length == 2) {
-					if (Convert.ToInt16(year) > 40)
-						year = "13" + year;
-					else
-						year = "14" + year;
-				}
-				if ((Convert.ToInt32(day) > 31) || (Convert.ToInt32(mounth) > 12))
+				try {
+					if (year.Length == 2) {
+						if (Convert.ToInt16(year) > 40)
+							year = "13" + year;
+						else
+							year = "14" + year;
+					}
+					if ((Convert.ToInt32(day) > 31) || (Convert.ToInt32(mounth) > 12))
+						IsOK = false;
+				} catch (FormatException) {
 					IsOK = false;
+				}
 				Date = year + mounth + day;
 			}
 		}
