@@ -1,15 +1,15 @@
 internal sealed class Fnv1aHasher {
 	internal static uint ComputeStringHash (string s)
 	{
-		uint num = default(uint);
+		uint hash = 0;
 		if (s != null) {
-			num = 2166136261u;
+			hash = 2166136261u;
 			int i = 0;
 			while (i < s.Length) {
-				num = (s[i] ^ num) * 16777619u;
+				hash = (s[i] ^ hash) * 16777619u;
 				i++;
 			}
 		}
-		return num;
+		return hash;
 	}
 }
